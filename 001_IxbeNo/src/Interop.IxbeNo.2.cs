@@ -261,6 +261,46 @@ namespace IxbeNo {
     }
     
     /// <summary>
+    /// The coclass interface: with CoClass, `new LorroTraMText()` creates a LorroTraMTextClass.
+    /// It carries the GUID of the default interface and adds no members of its own.
+    /// </summary>
+    [Guid("6FA98E26-23B2-4198-ADB5-46C5C0700DBA")]
+    [CoClass(typeof(LorroTraMTextClass))]
+    [ComImport()]
+    public interface LorroTraMText : ILorroTraMText, ILorroTraMTextEvents_Event {
+    }
+    
+    /// <summary>
+    /// The managed view of the source interface. ComEventInterface names the provider that the
+    /// runtime creates to add and remove handlers through connection points.
+    /// </summary>
+    [ComEventInterface(typeof(ILorroTraMTextEvents), typeof(ILorroTraMTextEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface ILorroTraMTextEvents_Event {
+        
+        event ILorroTraMTextEvents_OnActivateEventHandler OnActivate;
+        
+        event ILorroTraMTextEvents_OnClickEventHandler OnClick;
+        
+        event ILorroTraMTextEvents_OnCreateEventHandler OnCreate;
+        
+        event ILorroTraMTextEvents_OnDblClickEventHandler OnDblClick;
+        
+        event ILorroTraMTextEvents_OnDestroyEventHandler OnDestroy;
+        
+        event ILorroTraMTextEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        event ILorroTraMTextEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        event ILorroTraMTextEvents_OnMouseEnterEventHandler OnMouseEnter;
+        
+        event ILorroTraMTextEvents_OnMouseLeaveEventHandler OnMouseLeave;
+        
+        event ILorroTraMTextEvents_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
     /// The source-interface string is a list of null-separated names ended by a double null. It
     /// names the events interface that the runtime hooks up for the class's events.
     /// </summary>
@@ -418,6 +458,161 @@ namespace IxbeNo {
             bool is_center, 
             [In()]
             int id);
+        
+        public virtual extern event ILorroTraMTextEvents_OnActivateEventHandler OnActivate;
+        
+        public virtual extern event ILorroTraMTextEvents_OnClickEventHandler OnClick;
+        
+        public virtual extern event ILorroTraMTextEvents_OnCreateEventHandler OnCreate;
+        
+        public virtual extern event ILorroTraMTextEvents_OnDblClickEventHandler OnDblClick;
+        
+        public virtual extern event ILorroTraMTextEvents_OnDestroyEventHandler OnDestroy;
+        
+        public virtual extern event ILorroTraMTextEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        public virtual extern event ILorroTraMTextEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        public virtual extern event ILorroTraMTextEvents_OnMouseEnterEventHandler OnMouseEnter;
+        
+        public virtual extern event ILorroTraMTextEvents_OnMouseLeaveEventHandler OnMouseLeave;
+        
+        public virtual extern event ILorroTraMTextEvents_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
+    /// The document control's dual interface. As in ILorroTraMText, the member order fixes the
+    /// vtable slots.
+    /// </summary>
+    [Guid("08202203-EA14-460E-9FB9-413EC0296B4A")]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface ILorroTraDocs {
+        
+        [DispId(-512)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [return: ComAliasName("stdole.IFontDisp")]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        stdole.IFontDisp get_Font();
+        
+        [DispId(-512)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void let_Font(
+            [In()]
+            [MarshalAs(UnmanagedType.Interface)]
+            [ComAliasName("stdole.IFontDisp")]
+            stdole.IFontDisp Value);
+        
+        [DispId(-512)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void set_Font(
+            [In()]
+            [MarshalAs(UnmanagedType.Interface)]
+            [ComAliasName("stdole.IFontDisp")]
+            ref stdole.IFontDisp Value);
+        
+        [DispId(229)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Set(
+            [In()]
+            [MarshalAs(UnmanagedType.BStr)]
+            string value1, 
+            [In()]
+            [MarshalAs(UnmanagedType.BStr)]
+            string value2, 
+            [In()]
+            [MarshalAs(UnmanagedType.BStr)]
+            string value3);
+    }
+    
+    /// <summary>
+    /// The document control's coclass interface, so that a caller writes `new LorroTraDocs()`.
+    /// </summary>
+    [Guid("08202203-EA14-460E-9FB9-413EC0296B4A")]
+    [CoClass(typeof(LorroTraDocsClass))]
+    [ComImport()]
+    public interface LorroTraDocs : ILorroTraDocs, ILorroTraDocsEvents_Event {
+    }
+    
+    /// <summary>
+    /// The document control's dispatch event interface, with the same DispIds 201 to 210 as
+    /// ILorroTraMTextEvents.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Guid("0A2AD7B2-2383-4BA2-AB4D-9754D04B7B71")]
+    [ComImport()]
+    public interface ILorroTraDocsEvents {
+        
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnActivate();
+        
+        [DispId(202)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnClick();
+        
+        [DispId(203)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnCreate();
+        
+        [DispId(204)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnDblClick();
+        
+        [DispId(205)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnDestroy();
+        
+        [DispId(206)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnDeactivate();
+        
+        [DispId(207)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnKeyPress(
+            [In()]
+            [Out()]
+            ref short Key);
+        
+        [DispId(208)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnMouseEnter();
+        
+        [DispId(209)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnMouseLeave();
+        
+        [DispId(210)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnPaint();
+    }
+    
+    [ComEventInterface(typeof(ILorroTraDocsEvents), typeof(ILorroTraDocsEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface ILorroTraDocsEvents_Event {
+        
+        event ILorroTraDocsEvents_OnActivateEventHandler OnActivate;
+        
+        event ILorroTraDocsEvents_OnClickEventHandler OnClick;
+        
+        event ILorroTraDocsEvents_OnCreateEventHandler OnCreate;
+        
+        event ILorroTraDocsEvents_OnDblClickEventHandler OnDblClick;
+        
+        event ILorroTraDocsEvents_OnDestroyEventHandler OnDestroy;
+        
+        event ILorroTraDocsEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        event ILorroTraDocsEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        event ILorroTraDocsEvents_OnMouseEnterEventHandler OnMouseEnter;
+        
+        event ILorroTraDocsEvents_OnMouseLeaveEventHandler OnMouseLeave;
+        
+        event ILorroTraDocsEvents_OnPaintEventHandler OnPaint;
     }
     
     /// <summary>
@@ -472,6 +667,26 @@ namespace IxbeNo {
             [In()]
             [MarshalAs(UnmanagedType.BStr)]
             string value3);
+        
+        public virtual extern event ILorroTraDocsEvents_OnActivateEventHandler OnActivate;
+        
+        public virtual extern event ILorroTraDocsEvents_OnClickEventHandler OnClick;
+        
+        public virtual extern event ILorroTraDocsEvents_OnCreateEventHandler OnCreate;
+        
+        public virtual extern event ILorroTraDocsEvents_OnDblClickEventHandler OnDblClick;
+        
+        public virtual extern event ILorroTraDocsEvents_OnDestroyEventHandler OnDestroy;
+        
+        public virtual extern event ILorroTraDocsEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        public virtual extern event ILorroTraDocsEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        public virtual extern event ILorroTraDocsEvents_OnMouseEnterEventHandler OnMouseEnter;
+        
+        public virtual extern event ILorroTraDocsEvents_OnMouseLeaveEventHandler OnMouseLeave;
+        
+        public virtual extern event ILorroTraDocsEvents_OnPaintEventHandler OnPaint;
     }
     
     /// <summary>
@@ -571,4 +786,37 @@ namespace IxbeNo {
     
     [ComVisible(false)]
     public delegate void ILorroTraMTextEvents_OnDblClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void ILorroTraDocsEvents_OnActivateEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void ILorroTraDocsEvents_OnClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void ILorroTraDocsEvents_OnCreateEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void ILorroTraDocsEvents_OnDblClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void ILorroTraDocsEvents_OnDestroyEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void ILorroTraDocsEvents_OnDeactivateEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void ILorroTraDocsEvents_OnKeyPressEventHandler(
+        [In()]
+        [Out()]
+        ref short Key);
+    
+    [ComVisible(false)]
+    public delegate void ILorroTraDocsEvents_OnMouseEnterEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void ILorroTraDocsEvents_OnMouseLeaveEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void ILorroTraDocsEvents_OnPaintEventHandler();
 }

@@ -886,4 +886,519 @@ namespace IxbeNo
     }
   }
 
+  /// <summary>
+  /// Same shape and rules as ILorroTraMTextEvents_EventProvider, whose comments explain Init, the
+  /// add and remove of every event, and Dispose; its sinks are ILorroTraDocsEvents_SinkHelper.
+  /// </summary>
+  internal sealed partial class ILorroTraDocsEvents_EventProvider : ILorroTraDocsEvents_Event, IDisposable
+  {
+    System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+    ArrayList m_aEventSinkHelpers;
+    System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+    void Init()
+    {
+      System.Runtime.InteropServices.ComTypes.IConnectionPoint cp;
+      Guid g;
+      byte[] GuidBytes = new byte[]{0xB2,0xD7,0x2A,0x0A,0x83,0x23,0xA2,0x4B,0xAB,0x4D,0x97,0x54,0xD0,0x4B,0x7B,0x71};
+      g = new Guid(GuidBytes);
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
+      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cp));
+      this.m_aEventSinkHelpers = new ArrayList();
+      return;
+    }
+
+    public event ILorroTraDocsEvents_OnActivateEventHandler OnActivate
+    {
+      add
+      {
+        lock(this)
+        {
+          if (this.m_ConnectionPoint == null)
+          {
+            this.Init();
+          }
+          ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
+          int cookie = 0;
+          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          eventSinkHelper.m_dwCookie = cookie;
+          eventSinkHelper.m_OnActivateDelegate = value;
+          this.m_aEventSinkHelpers.Add(eventSinkHelper);
+        };
+        return;
+      }
+      remove
+      {
+        lock(this)
+        {
+          if (this.m_aEventSinkHelpers != null)
+          {
+            int count = this.m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; index++)
+            {
+              ILorroTraDocsEvents_SinkHelper eventSinkHelper = (ILorroTraDocsEvents_SinkHelper)(this.m_aEventSinkHelpers[index]);
+              if (eventSinkHelper.m_OnActivateDelegate != null && eventSinkHelper.m_OnActivateDelegate.Equals(value))
+              {
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                if (count <= 1)
+                {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+            }
+          }
+        };
+        return;
+      }
+    }
+
+    public event ILorroTraDocsEvents_OnClickEventHandler OnClick
+    {
+      add
+      {
+        lock(this)
+        {
+          if (this.m_ConnectionPoint == null)
+          {
+            this.Init();
+          }
+          ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
+          int cookie = 0;
+          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          eventSinkHelper.m_dwCookie = cookie;
+          eventSinkHelper.m_OnClickDelegate = value;
+          this.m_aEventSinkHelpers.Add(eventSinkHelper);
+        };
+        return;
+      }
+      remove
+      {
+        lock(this)
+        {
+          if (this.m_aEventSinkHelpers != null)
+          {
+            int count = this.m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; index++)
+            {
+              ILorroTraDocsEvents_SinkHelper eventSinkHelper = (ILorroTraDocsEvents_SinkHelper)(this.m_aEventSinkHelpers[index]);
+              if (eventSinkHelper.m_OnClickDelegate != null && eventSinkHelper.m_OnClickDelegate.Equals(value))
+              {
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                if (count <= 1)
+                {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+            }
+          }
+        };
+        return;
+      }
+    }
+
+    public event ILorroTraDocsEvents_OnCreateEventHandler OnCreate
+    {
+      add
+      {
+        lock(this)
+        {
+          if (this.m_ConnectionPoint == null)
+          {
+            this.Init();
+          }
+          ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
+          int cookie = 0;
+          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          eventSinkHelper.m_dwCookie = cookie;
+          eventSinkHelper.m_OnCreateDelegate = value;
+          this.m_aEventSinkHelpers.Add(eventSinkHelper);
+        };
+        return;
+      }
+      remove
+      {
+        lock(this)
+        {
+          if (this.m_aEventSinkHelpers != null)
+          {
+            int count = this.m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; index++)
+            {
+              ILorroTraDocsEvents_SinkHelper eventSinkHelper = (ILorroTraDocsEvents_SinkHelper)(this.m_aEventSinkHelpers[index]);
+              if (eventSinkHelper.m_OnCreateDelegate != null && eventSinkHelper.m_OnCreateDelegate.Equals(value))
+              {
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                if (count <= 1)
+                {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+            }
+          }
+        };
+        return;
+      }
+    }
+
+    public event ILorroTraDocsEvents_OnDblClickEventHandler OnDblClick
+    {
+      add
+      {
+        lock(this)
+        {
+          if (this.m_ConnectionPoint == null)
+          {
+            this.Init();
+          }
+          ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
+          int cookie = 0;
+          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          eventSinkHelper.m_dwCookie = cookie;
+          eventSinkHelper.m_OnDblClickDelegate = value;
+          this.m_aEventSinkHelpers.Add(eventSinkHelper);
+        };
+        return;
+      }
+      remove
+      {
+        lock(this)
+        {
+          if (this.m_aEventSinkHelpers != null)
+          {
+            int count = this.m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; index++)
+            {
+              ILorroTraDocsEvents_SinkHelper eventSinkHelper = (ILorroTraDocsEvents_SinkHelper)(this.m_aEventSinkHelpers[index]);
+              if (eventSinkHelper.m_OnDblClickDelegate != null && eventSinkHelper.m_OnDblClickDelegate.Equals(value))
+              {
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                if (count <= 1)
+                {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+            }
+          }
+        };
+        return;
+      }
+    }
+
+    public event ILorroTraDocsEvents_OnDestroyEventHandler OnDestroy
+    {
+      add
+      {
+        lock(this)
+        {
+          if (this.m_ConnectionPoint == null)
+          {
+            this.Init();
+          }
+          ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
+          int cookie = 0;
+          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          eventSinkHelper.m_dwCookie = cookie;
+          eventSinkHelper.m_OnDestroyDelegate = value;
+          this.m_aEventSinkHelpers.Add(eventSinkHelper);
+        };
+        return;
+      }
+      remove
+      {
+        lock(this)
+        {
+          if (this.m_aEventSinkHelpers != null)
+          {
+            int count = this.m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; index++)
+            {
+              ILorroTraDocsEvents_SinkHelper eventSinkHelper = (ILorroTraDocsEvents_SinkHelper)(this.m_aEventSinkHelpers[index]);
+              if (eventSinkHelper.m_OnDestroyDelegate != null && eventSinkHelper.m_OnDestroyDelegate.Equals(value))
+              {
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                if (count <= 1)
+                {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+            }
+          }
+        };
+        return;
+      }
+    }
+
+    public event ILorroTraDocsEvents_OnDeactivateEventHandler OnDeactivate
+    {
+      add
+      {
+        lock(this)
+        {
+          if (this.m_ConnectionPoint == null)
+          {
+            this.Init();
+          }
+          ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
+          int cookie = 0;
+          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          eventSinkHelper.m_dwCookie = cookie;
+          eventSinkHelper.m_OnDeactivateDelegate = value;
+          this.m_aEventSinkHelpers.Add(eventSinkHelper);
+        };
+        return;
+      }
+      remove
+      {
+        lock(this)
+        {
+          if (this.m_aEventSinkHelpers != null)
+          {
+            int count = this.m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; index++)
+            {
+              ILorroTraDocsEvents_SinkHelper eventSinkHelper = (ILorroTraDocsEvents_SinkHelper)(this.m_aEventSinkHelpers[index]);
+              if (eventSinkHelper.m_OnDeactivateDelegate != null && eventSinkHelper.m_OnDeactivateDelegate.Equals(value))
+              {
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                if (count <= 1)
+                {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+            }
+          }
+        };
+        return;
+      }
+    }
+
+    public event ILorroTraDocsEvents_OnKeyPressEventHandler OnKeyPress
+    {
+      add
+      {
+        lock(this)
+        {
+          if (this.m_ConnectionPoint == null)
+          {
+            this.Init();
+          }
+          ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
+          int cookie = 0;
+          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          eventSinkHelper.m_dwCookie = cookie;
+          eventSinkHelper.m_OnKeyPressDelegate = value;
+          this.m_aEventSinkHelpers.Add(eventSinkHelper);
+        };
+        return;
+      }
+      remove
+      {
+        lock(this)
+        {
+          if (this.m_aEventSinkHelpers != null)
+          {
+            int count = this.m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; index++)
+            {
+              ILorroTraDocsEvents_SinkHelper eventSinkHelper = (ILorroTraDocsEvents_SinkHelper)(this.m_aEventSinkHelpers[index]);
+              if (eventSinkHelper.m_OnKeyPressDelegate != null && eventSinkHelper.m_OnKeyPressDelegate.Equals(value))
+              {
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                if (count <= 1)
+                {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+            }
+          }
+        };
+        return;
+      }
+    }
+
+    public event ILorroTraDocsEvents_OnMouseEnterEventHandler OnMouseEnter
+    {
+      add
+      {
+        lock(this)
+        {
+          if (this.m_ConnectionPoint == null)
+          {
+            this.Init();
+          }
+          ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
+          int cookie = 0;
+          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          eventSinkHelper.m_dwCookie = cookie;
+          eventSinkHelper.m_OnMouseEnterDelegate = value;
+          this.m_aEventSinkHelpers.Add(eventSinkHelper);
+        };
+        return;
+      }
+      remove
+      {
+        lock(this)
+        {
+          if (this.m_aEventSinkHelpers != null)
+          {
+            int count = this.m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; index++)
+            {
+              ILorroTraDocsEvents_SinkHelper eventSinkHelper = (ILorroTraDocsEvents_SinkHelper)(this.m_aEventSinkHelpers[index]);
+              if (eventSinkHelper.m_OnMouseEnterDelegate != null && eventSinkHelper.m_OnMouseEnterDelegate.Equals(value))
+              {
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                if (count <= 1)
+                {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+            }
+          }
+        };
+        return;
+      }
+    }
+
+    public event ILorroTraDocsEvents_OnMouseLeaveEventHandler OnMouseLeave
+    {
+      add
+      {
+        lock(this)
+        {
+          if (this.m_ConnectionPoint == null)
+          {
+            this.Init();
+          }
+          ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
+          int cookie = 0;
+          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          eventSinkHelper.m_dwCookie = cookie;
+          eventSinkHelper.m_OnMouseLeaveDelegate = value;
+          this.m_aEventSinkHelpers.Add(eventSinkHelper);
+        };
+        return;
+      }
+      remove
+      {
+        lock(this)
+        {
+          if (this.m_aEventSinkHelpers != null)
+          {
+            int count = this.m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; index++)
+            {
+              ILorroTraDocsEvents_SinkHelper eventSinkHelper = (ILorroTraDocsEvents_SinkHelper)(this.m_aEventSinkHelpers[index]);
+              if (eventSinkHelper.m_OnMouseLeaveDelegate != null && eventSinkHelper.m_OnMouseLeaveDelegate.Equals(value))
+              {
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                if (count <= 1)
+                {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+            }
+          }
+        };
+        return;
+      }
+    }
+
+    public event ILorroTraDocsEvents_OnPaintEventHandler OnPaint
+    {
+      add
+      {
+        lock(this)
+        {
+          if (this.m_ConnectionPoint == null)
+          {
+            this.Init();
+          }
+          ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
+          int cookie = 0;
+          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          eventSinkHelper.m_dwCookie = cookie;
+          eventSinkHelper.m_OnPaintDelegate = value;
+          this.m_aEventSinkHelpers.Add(eventSinkHelper);
+        };
+        return;
+      }
+      remove
+      {
+        lock(this)
+        {
+          if (this.m_aEventSinkHelpers != null)
+          {
+            int count = this.m_aEventSinkHelpers.Count;
+            for (int index = 0; index < count; index++)
+            {
+              ILorroTraDocsEvents_SinkHelper eventSinkHelper = (ILorroTraDocsEvents_SinkHelper)(this.m_aEventSinkHelpers[index]);
+              if (eventSinkHelper.m_OnPaintDelegate != null && eventSinkHelper.m_OnPaintDelegate.Equals(value))
+              {
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                if (count <= 1)
+                {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+            }
+          }
+        };
+        return;
+      }
+    }
+
+    public ILorroTraDocsEvents_EventProvider(System.Object obj)
+    {
+      this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj));
+    }
+
+    public void Dispose()
+    {
+      Finalize();
+      GC.SuppressFinalize(this);
+    }
+
+  }
+
 }
