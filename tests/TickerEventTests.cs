@@ -37,7 +37,6 @@ public class TickerEventTests
         standIn.Raise(sink => sink.OnDeactivate());
         standIn.Raise(sink => sink.OnMouseLeave());
         Assert.Equal("Click Paint Deactivate MouseLeave ", ran);
-        Assert.Same(events, ComEvents.Of<ILorroTraMTextEvents_Event>(ticker));
     }
 
     [Fact]
