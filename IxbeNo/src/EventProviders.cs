@@ -92,14 +92,14 @@ namespace IxbeNo
     }
 
     /// <summary>
-    /// The handler may change a, and the new value goes back to the source through the ref
+    /// The handler may change key, and the new value goes back to the source through the ref
     /// parameter.
     /// </summary>
-    public void OnKeyPress(ref short a)
+    public void OnKeyPress(ref short key)
     {
       if (this.m_OnKeyPressDelegate != null)
       {
-        this.m_OnKeyPressDelegate(ref a);
+        this.m_OnKeyPressDelegate(ref key);
         return;
       }
       return;
@@ -822,13 +822,13 @@ namespace IxbeNo
     }
 
     /// <summary>
-    /// A value the handler writes to a is passed back to the source through the ref parameter.
+    /// A value the handler writes to key is passed back to the source through the ref parameter.
     /// </summary>
-    public void OnKeyPress(ref short a)
+    public void OnKeyPress(ref short key)
     {
       if (this.m_OnKeyPressDelegate != null)
       {
-        this.m_OnKeyPressDelegate(ref a);
+        this.m_OnKeyPressDelegate(ref key);
         return;
       }
       return;
