@@ -80,7 +80,7 @@ namespace AxIxbeNo {
             parent.RaiseOnOnKeyPress(parent, e);
             // Copying e.key back into the ref parameter is what returns a handler's change to the
             // control; without this line the control always gets the key it sent.
-            key = ((System.Int16)(e.key));
+            key = e.key;
         }
         
         // virtual void handler(void)

@@ -172,15 +172,9 @@ namespace IxbeNo
 
     void Init()
     {
-      System.Runtime.InteropServices.ComTypes.IConnectionPoint cp;
-      Guid g;
-      // The 16 bytes are read in Guid's byte-array layout, where the first three fields are
-      // little-endian.
-      byte[] GuidBytes = new byte[]{0xA3,0x4A,0xD3,0xCB,0x0F,0xCD,0x5C,0x49,0xB0,0x4B,0xBC,0x25,0x4B,0xD3,0x34,0x8B};
-      g = new Guid(GuidBytes);
+      Guid g = typeof(ILorroTraMTextEvents).GUID;
       // Asks the container for the connection point of the outgoing interface with this id.
-      this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cp));
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
       this.m_aEventSinkHelpers = new ArrayList();
       return;
     }
@@ -207,7 +201,7 @@ namespace IxbeNo
           // Advise runs before the delegate is stored, so an event raised during Advise finds a
           // null field and this sink does nothing. If Advise throws, the sink is never added to
           // the list and no cookie is kept.
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnActivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -270,7 +264,7 @@ namespace IxbeNo
           }
           ILorroTraMTextEvents_SinkHelper eventSinkHelper = new ILorroTraMTextEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -321,7 +315,7 @@ namespace IxbeNo
           }
           ILorroTraMTextEvents_SinkHelper eventSinkHelper = new ILorroTraMTextEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnCreateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -372,7 +366,7 @@ namespace IxbeNo
           }
           ILorroTraMTextEvents_SinkHelper eventSinkHelper = new ILorroTraMTextEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDblClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -423,7 +417,7 @@ namespace IxbeNo
           }
           ILorroTraMTextEvents_SinkHelper eventSinkHelper = new ILorroTraMTextEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDestroyDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -474,7 +468,7 @@ namespace IxbeNo
           }
           ILorroTraMTextEvents_SinkHelper eventSinkHelper = new ILorroTraMTextEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDeactivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -526,7 +520,7 @@ namespace IxbeNo
           }
           ILorroTraMTextEvents_SinkHelper eventSinkHelper = new ILorroTraMTextEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnKeyPressDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -577,7 +571,7 @@ namespace IxbeNo
           }
           ILorroTraMTextEvents_SinkHelper eventSinkHelper = new ILorroTraMTextEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnMouseEnterDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -628,7 +622,7 @@ namespace IxbeNo
           }
           ILorroTraMTextEvents_SinkHelper eventSinkHelper = new ILorroTraMTextEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnMouseLeaveDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -679,7 +673,7 @@ namespace IxbeNo
           }
           ILorroTraMTextEvents_SinkHelper eventSinkHelper = new ILorroTraMTextEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnPaintDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -898,12 +892,8 @@ namespace IxbeNo
 
     void Init()
     {
-      System.Runtime.InteropServices.ComTypes.IConnectionPoint cp;
-      Guid g;
-      byte[] GuidBytes = new byte[]{0xB2,0xD7,0x2A,0x0A,0x83,0x23,0xA2,0x4B,0xAB,0x4D,0x97,0x54,0xD0,0x4B,0x7B,0x71};
-      g = new Guid(GuidBytes);
-      this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cp));
+      Guid g = typeof(ILorroTraDocsEvents).GUID;
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
       this.m_aEventSinkHelpers = new ArrayList();
       return;
     }
@@ -920,7 +910,7 @@ namespace IxbeNo
           }
           ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnActivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -968,7 +958,7 @@ namespace IxbeNo
           }
           ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -1016,7 +1006,7 @@ namespace IxbeNo
           }
           ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnCreateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -1064,7 +1054,7 @@ namespace IxbeNo
           }
           ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDblClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -1112,7 +1102,7 @@ namespace IxbeNo
           }
           ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDestroyDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -1160,7 +1150,7 @@ namespace IxbeNo
           }
           ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDeactivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -1208,7 +1198,7 @@ namespace IxbeNo
           }
           ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnKeyPressDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -1256,7 +1246,7 @@ namespace IxbeNo
           }
           ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnMouseEnterDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -1304,7 +1294,7 @@ namespace IxbeNo
           }
           ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnMouseLeaveDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -1352,7 +1342,7 @@ namespace IxbeNo
           }
           ILorroTraDocsEvents_SinkHelper eventSinkHelper = new ILorroTraDocsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise(((System.Object)(eventSinkHelper)), out cookie);
+          this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnPaintDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
