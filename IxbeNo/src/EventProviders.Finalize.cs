@@ -25,7 +25,7 @@ namespace IxbeNo
           this.m_ConnectionPoint = null;
           this.m_aEventSinkHelpers = null;
         }
-      };
+      }
       return;
     }
   }
@@ -51,7 +51,7 @@ namespace IxbeNo
           this.m_ConnectionPoint = null;
           this.m_aEventSinkHelpers = null;
         }
-      };
+      }
       return;
     }
   }

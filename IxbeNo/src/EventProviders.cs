@@ -205,7 +205,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnActivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -243,7 +243,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -268,7 +268,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -295,7 +295,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -319,7 +319,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnCreateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -346,7 +346,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -370,7 +370,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDblClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -397,7 +397,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -421,7 +421,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDestroyDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -448,7 +448,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -472,7 +472,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDeactivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -499,7 +499,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -524,7 +524,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnKeyPressDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -551,7 +551,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -575,7 +575,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnMouseEnterDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -602,7 +602,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -626,7 +626,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnMouseLeaveDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -653,7 +653,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -677,7 +677,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnPaintDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -704,7 +704,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -914,7 +914,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnActivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -941,7 +941,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -962,7 +962,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -989,7 +989,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -1010,7 +1010,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnCreateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -1037,7 +1037,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -1058,7 +1058,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDblClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -1085,7 +1085,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -1106,7 +1106,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDestroyDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -1133,7 +1133,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -1154,7 +1154,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnDeactivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -1181,7 +1181,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -1202,7 +1202,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnKeyPressDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -1229,7 +1229,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -1250,7 +1250,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnMouseEnterDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -1277,7 +1277,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -1298,7 +1298,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnMouseLeaveDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -1325,7 +1325,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
@@ -1346,7 +1346,7 @@ namespace IxbeNo
           eventSinkHelper.m_dwCookie = cookie;
           eventSinkHelper.m_OnPaintDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
-        };
+        }
         return;
       }
       remove
@@ -1373,7 +1373,7 @@ namespace IxbeNo
               }
             }
           }
-        };
+        }
         return;
       }
     }
