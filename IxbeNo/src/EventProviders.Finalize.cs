@@ -26,7 +26,6 @@ namespace IxbeNo
           this.m_aEventSinkHelpers = null;
         }
       }
-      return;
     }
   }
 
@@ -52,7 +51,6 @@ namespace IxbeNo
           this.m_aEventSinkHelpers = null;
         }
       }
-      return;
     }
   }
 

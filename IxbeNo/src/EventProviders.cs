@@ -36,9 +36,7 @@ namespace IxbeNo
       if (this.m_OnActivateDelegate != null)
       {
         this.m_OnActivateDelegate();
-        return;
       }
-      return;
     }
 
     public void OnClick()
@@ -46,9 +44,7 @@ namespace IxbeNo
       if (this.m_OnClickDelegate != null)
       {
         this.m_OnClickDelegate();
-        return;
       }
-      return;
     }
 
     public void OnCreate()
@@ -56,9 +52,7 @@ namespace IxbeNo
       if (this.m_OnCreateDelegate != null)
       {
         this.m_OnCreateDelegate();
-        return;
       }
-      return;
     }
 
     public void OnDblClick()
@@ -66,9 +60,7 @@ namespace IxbeNo
       if (this.m_OnDblClickDelegate != null)
       {
         this.m_OnDblClickDelegate();
-        return;
       }
-      return;
     }
 
     public void OnDestroy()
@@ -76,9 +68,7 @@ namespace IxbeNo
       if (this.m_OnDestroyDelegate != null)
       {
         this.m_OnDestroyDelegate();
-        return;
       }
-      return;
     }
 
     public void OnDeactivate()
@@ -86,9 +76,7 @@ namespace IxbeNo
       if (this.m_OnDeactivateDelegate != null)
       {
         this.m_OnDeactivateDelegate();
-        return;
       }
-      return;
     }
 
     /// <summary>
@@ -100,9 +88,7 @@ namespace IxbeNo
       if (this.m_OnKeyPressDelegate != null)
       {
         this.m_OnKeyPressDelegate(ref key);
-        return;
       }
-      return;
     }
 
     public void OnMouseEnter()
@@ -110,9 +96,7 @@ namespace IxbeNo
       if (this.m_OnMouseEnterDelegate != null)
       {
         this.m_OnMouseEnterDelegate();
-        return;
       }
-      return;
     }
 
     public void OnMouseLeave()
@@ -120,9 +104,7 @@ namespace IxbeNo
       if (this.m_OnMouseLeaveDelegate != null)
       {
         this.m_OnMouseLeaveDelegate();
-        return;
       }
-      return;
     }
 
     public void OnPaint()
@@ -130,9 +112,7 @@ namespace IxbeNo
       if (this.m_OnPaintDelegate != null)
       {
         this.m_OnPaintDelegate();
-        return;
       }
-      return;
     }
 
 
@@ -153,7 +133,6 @@ namespace IxbeNo
       this.m_OnMouseEnterDelegate = null;
       this.m_OnMouseLeaveDelegate = null;
       this.m_OnPaintDelegate = null;
-      return;
     }
   }
 
@@ -176,7 +155,6 @@ namespace IxbeNo
       // Asks the container for the connection point of the outgoing interface with this id.
       this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
       this.m_aEventSinkHelpers = new ArrayList();
-      return;
     }
 
     public event ILorroTraMTextEvents_OnActivateEventHandler OnActivate
@@ -206,7 +184,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnActivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -244,7 +221,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -269,7 +245,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -296,7 +271,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -320,7 +294,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnCreateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -347,7 +320,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -371,7 +343,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnDblClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -398,7 +369,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -422,7 +392,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnDestroyDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -449,7 +418,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -473,7 +441,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnDeactivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -500,7 +467,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -525,7 +491,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnKeyPressDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -552,7 +517,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -576,7 +540,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnMouseEnterDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -603,7 +566,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -627,7 +589,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnMouseLeaveDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -654,7 +615,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -678,7 +638,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnPaintDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -705,7 +664,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -760,9 +718,7 @@ namespace IxbeNo
       if (this.m_OnActivateDelegate != null)
       {
         this.m_OnActivateDelegate();
-        return;
       }
-      return;
     }
 
     public void OnClick()
@@ -770,9 +726,7 @@ namespace IxbeNo
       if (this.m_OnClickDelegate != null)
       {
         this.m_OnClickDelegate();
-        return;
       }
-      return;
     }
 
     public void OnCreate()
@@ -780,9 +734,7 @@ namespace IxbeNo
       if (this.m_OnCreateDelegate != null)
       {
         this.m_OnCreateDelegate();
-        return;
       }
-      return;
     }
 
     public void OnDblClick()
@@ -790,9 +742,7 @@ namespace IxbeNo
       if (this.m_OnDblClickDelegate != null)
       {
         this.m_OnDblClickDelegate();
-        return;
       }
-      return;
     }
 
     public void OnDestroy()
@@ -800,9 +750,7 @@ namespace IxbeNo
       if (this.m_OnDestroyDelegate != null)
       {
         this.m_OnDestroyDelegate();
-        return;
       }
-      return;
     }
 
     public void OnDeactivate()
@@ -810,9 +758,7 @@ namespace IxbeNo
       if (this.m_OnDeactivateDelegate != null)
       {
         this.m_OnDeactivateDelegate();
-        return;
       }
-      return;
     }
 
     /// <summary>
@@ -823,9 +769,7 @@ namespace IxbeNo
       if (this.m_OnKeyPressDelegate != null)
       {
         this.m_OnKeyPressDelegate(ref key);
-        return;
       }
-      return;
     }
 
     public void OnMouseEnter()
@@ -833,9 +777,7 @@ namespace IxbeNo
       if (this.m_OnMouseEnterDelegate != null)
       {
         this.m_OnMouseEnterDelegate();
-        return;
       }
-      return;
     }
 
     public void OnMouseLeave()
@@ -843,9 +785,7 @@ namespace IxbeNo
       if (this.m_OnMouseLeaveDelegate != null)
       {
         this.m_OnMouseLeaveDelegate();
-        return;
       }
-      return;
     }
 
     public void OnPaint()
@@ -853,9 +793,7 @@ namespace IxbeNo
       if (this.m_OnPaintDelegate != null)
       {
         this.m_OnPaintDelegate();
-        return;
       }
-      return;
     }
 
 
@@ -876,7 +814,6 @@ namespace IxbeNo
       this.m_OnMouseEnterDelegate = null;
       this.m_OnMouseLeaveDelegate = null;
       this.m_OnPaintDelegate = null;
-      return;
     }
   }
 
@@ -895,7 +832,6 @@ namespace IxbeNo
       Guid g = typeof(ILorroTraDocsEvents).GUID;
       this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
       this.m_aEventSinkHelpers = new ArrayList();
-      return;
     }
 
     public event ILorroTraDocsEvents_OnActivateEventHandler OnActivate
@@ -915,7 +851,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnActivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -942,7 +877,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -963,7 +897,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -990,7 +923,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -1011,7 +943,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnCreateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -1038,7 +969,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -1059,7 +989,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnDblClickDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -1086,7 +1015,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -1107,7 +1035,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnDestroyDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -1134,7 +1061,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -1155,7 +1081,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnDeactivateDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -1182,7 +1107,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -1203,7 +1127,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnKeyPressDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -1230,7 +1153,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -1251,7 +1173,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnMouseEnterDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -1278,7 +1199,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -1299,7 +1219,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnMouseLeaveDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -1326,7 +1245,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
@@ -1347,7 +1265,6 @@ namespace IxbeNo
           eventSinkHelper.m_OnPaintDelegate = value;
           this.m_aEventSinkHelpers.Add(eventSinkHelper);
         }
-        return;
       }
       remove
       {
@@ -1374,7 +1291,6 @@ namespace IxbeNo
             }
           }
         }
-        return;
       }
     }
 
